@@ -4,7 +4,6 @@ using Kingdee.BOS.Orm;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Orm.Metadata.DataEntity;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.BOS.Core.Metadata;
 using Kingdee.BOS.Core.Util;
 namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 {
@@ -13,76 +12,8 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
     ///</summary>
     public partial class HS_AdjustmentBill : IdView
     {
-        protected static readonly DynamicObjectType HS_AdjustmentBillType;
-        protected static readonly DynamicObjectType BD_AuxPty_SelectType;
-        protected static readonly DynamicObjectType BD_CurrencyType;
-        protected static readonly DynamicObjectType BD_CURRENCYType;
-        protected static readonly DynamicObjectType BD_FLEXSITEMDETAILVType;
-        protected static readonly DynamicObjectType BD_FLEXVALUESDETAILType;
-        protected static readonly DynamicObjectType BD_InvPtyType;
-        protected static readonly DynamicObjectType BD_LOTMASTERType;
-        protected static readonly DynamicObjectType BD_MATERIALCATEGORYType;
-        protected static readonly DynamicObjectType BD_RATETYPEType;
-        protected static readonly DynamicObjectType BD_StockType;
-        protected static readonly DynamicObjectType BD_StockStatusType;
-        protected static readonly DynamicObjectType BD_UNITType;
-        protected static readonly DynamicObjectType BILLTYPEType;
-        protected static readonly DynamicObjectType ENG_BOMType;
-        protected static readonly DynamicObjectType ExpenseType;
-        protected static readonly DynamicObjectType FA_ACCTPOLICYType;
-        protected static readonly DynamicObjectType HS_ACCTGRANGEType;
-        protected static readonly DynamicObjectType HS_AdjustExpenseEntryType;
-        protected static readonly DynamicObjectType HS_AdjustmentBillEntryType;
-        protected static readonly DynamicObjectType MATERIALType;
-        protected static readonly DynamicObjectType MaterialAuxPtyType;
-        protected static readonly DynamicObjectType MaterialBaseType;
-        protected static readonly DynamicObjectType MaterialInvPtyType;
-        protected static readonly DynamicObjectType MaterialStockType;
-        protected static readonly DynamicObjectType META_NeedTypeBillType;
-        protected static readonly DynamicObjectType ORG_ACCOUNTSYSTEMType;
-        protected static readonly DynamicObjectType ORG_OrganizationsType;
-        protected static readonly DynamicObjectType OrganizationType;
-        protected static readonly DynamicObjectType SupplierType;
-        protected static readonly DynamicObjectType UserType;
         
-        public static readonly DynamicProperty ACCTGSYSTEMIDProperty;        
-        public static readonly DynamicProperty ACCTGSYSTEMID_IdProperty;
-        public static readonly DynamicProperty AcctOrgIDProperty;        
-        public static readonly DynamicProperty AcctOrgID_IdProperty;
-        public static readonly DynamicProperty AdjustmentReasonProperty;        
-        public static readonly DynamicProperty AuditDateProperty;        
-        public static readonly DynamicProperty AuditorIDProperty;        
-        public static readonly DynamicProperty AuditorID_IdProperty;
-        public static readonly DynamicProperty BillDateProperty;        
-        public static readonly DynamicProperty BillNoProperty;        
-        public static readonly DynamicProperty BillTYpeProperty;        
-        public static readonly DynamicProperty BillTYpe_IdProperty;
-        public static readonly DynamicProperty CreateDateProperty;        
-        public static readonly DynamicProperty CreateOrgIdProperty;        
-        public static readonly DynamicProperty CreateOrgId_IdProperty;
-        public static readonly DynamicProperty CreatorIdProperty;        
-        public static readonly DynamicProperty CreatorId_IdProperty;
-        public static readonly DynamicProperty CurrencyIDProperty;        
-        public static readonly DynamicProperty CurrencyID_IdProperty;
-        public static readonly DynamicProperty DocumentStatusProperty;        
-        public static readonly DynamicProperty FAcctgIdProperty;        
-        public static readonly DynamicProperty FACCTPOLICYIDProperty;        
-        public static readonly DynamicProperty FACCTPOLICYID_IdProperty;
-        public static readonly DynamicProperty FIsAcctgGenerateProperty;        
-        public static readonly DynamicProperty FModifyDateProperty;        
-        public static readonly DynamicProperty ForbidDateProperty;        
-        public static readonly DynamicProperty ForbidderIDProperty;        
-        public static readonly DynamicProperty ForbidderID_IdProperty;
-        public static readonly DynamicProperty ForbidStatusProperty;        
-        public static readonly DynamicProperty HS_AdjustmentBillEntryListProperty;        
         private DynamicObjectViewCollection<HS_AdjustmentBillEntry> _HS_AdjustmentBillEntryList;        
-        public static readonly DynamicProperty ModifierIdProperty;        
-        public static readonly DynamicProperty ModifierId_IdProperty;
-        public static readonly DynamicProperty OperationTypeProperty;        
-        public static readonly DynamicProperty SUPPLIERIDProperty;        
-        public static readonly DynamicProperty SUPPLIERID_IdProperty;
-        public static readonly DynamicProperty FINITTYPEProperty;        
-        public static readonly DynamicProperty FromTypeProperty;        
         public HS_AdjustmentBill(IDynamicFormModel model, DynamicObject dataEntity) : base(model,dataEntity)
         {
         }

@@ -3,24 +3,9 @@ using Kingdee.BOS.Orm;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Orm.Metadata.DataEntity;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.BOS.Core.DynamicForm.PlugIn.Args;
-using Kingdee.BOS.Core.Metadata;
-using Kingdee.BOS.Core.Metadata.FieldElement;
-using Kingdee.BOS.Core.List;
-using Kingdee.BOS.Core.List.PlugIn;
-using Kingdee.BOS.Core.Report;
-using Kingdee.BOS.Core.Report.PlugIn;
-using Kingdee.BOS.Core.Bill;
-using Kingdee.BOS.Core.Bill.PlugIn;
-using Kingdee.BOS.Core.Permission;
 using Kingdee.BOS.Core;
-using Kingdee.BOS.Core.Contracts;
 using Kingdee.BOS.Core.Util;
-using Kingdee.BOS.Log;
-using Kingdee.BOS.JSON;
 using Kingdee.BOS.Util;
-using Kingdee.BOS.LicControl;
-using Kingdee.BOS.Core.Interaction;
 
 namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 {

@@ -10,7 +10,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity.CalBillEntity
     Version="9.0.78.3")]
     [DataEntityType(Alias="T_HS_TIMELYBALANCE")]
     [HotUpdate(RuntimeVersion="9.0.78.3")]
-    [Kingdee.BOS.Orm.DataEntity.Serializable(true)]
+    [Serializable]
     public class TimelyBalance : IdView
     {
         protected static readonly global::Kingdee.BOS.Orm.Metadata.DataEntity.DynamicObjectType TimelyBalanceType;

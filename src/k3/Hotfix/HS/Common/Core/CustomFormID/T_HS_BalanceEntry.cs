@@ -1,9 +1,6 @@
 using System;
 using Kingdee.BOS;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.BOS.Core.DynamicForm.PlugIn;
-using Kingdee.BOS.Core.List;
-using Kingdee.BOS.Core.Metadata;
 using Kingdee.BOS.Orm;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Orm.Metadata.DataEntity;
@@ -14,11 +11,6 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
     using System;
     using Kingdee.BOS.Core;
     using Kingdee.BOS.Core.DynamicForm;
-    using Kingdee.BOS.Core.DynamicForm.PlugIn;
-    using Kingdee.BOS.Core.Metadata;
-    using Kingdee.BOS.Core.Metadata.ConvertElement.ServiceArgs;
-    using Kingdee.BOS.Core.Metadata.QueryElement;
-    using Kingdee.BOS.Core.Metadata.FieldElement;
     using Kingdee.BOS.Orm.DataEntity;
     
     

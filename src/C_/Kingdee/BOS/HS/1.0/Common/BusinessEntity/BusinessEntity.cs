@@ -3,14 +3,11 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
     using System;
     using Kingdee.BOS.Core;
     using Kingdee.BOS.Core.DynamicForm;
-    using Kingdee.BOS.Core.Enums;
     using Kingdee.BOS.Core.Util;
     using Kingdee.BOS.Orm;
     using Kingdee.BOS.Orm.DataEntity;
     using Kingdee.BOS.Orm.Metadata.DataEntity;
     using System.Data;
-    using Kingdee.BOS.Core.Bill.PlugIn;
-    using Kingdee.BOS.Orm.Metadata.PrimaryKey;
     
     [Serializable()]
     public class TargetCostEntry : DynamicObjectView4Model

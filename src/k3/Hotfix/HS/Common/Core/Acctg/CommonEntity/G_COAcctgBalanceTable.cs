@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.BOS.Core.Metadata;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Orm.Metadata.DataEntity;
 using Kingdee.BOS.Util;
