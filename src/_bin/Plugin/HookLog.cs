@@ -237,7 +237,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
         /// </summary>
         public HookLog.Organization FinOrgID {
             get {
-                return ((HookLog.Organization)(FinOrgIDProperty.GetValue(this.DataEntity)));
+                return ((HookLog.Organization)(DynamicObject)(FinOrgIDProperty.GetValue(this.DataEntity)));
             }
         }
         
@@ -259,7 +259,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
         /// </summary>
         public HookLog.User HookerID {
             get {
-                return ((HookLog.User)(HookerIDProperty.GetValue(this.DataEntity)));
+                return ((HookLog.User)(DynamicObject)(HookerIDProperty.GetValue(this.DataEntity)));
             }
         }
         
@@ -738,7 +738,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.UNIT BaseUnit {
                 get {
-                    return ((HookLog.UNIT)(BaseUnitProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.UNIT)(DynamicObject)(BaseUnitProperty.GetValue(this.DataEntity)));
                 }
             }
             
@@ -784,7 +784,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.BILLTYPE BILLTYPEID0 {
                 get {
-                    return ((HookLog.BILLTYPE)(BILLTYPEID0Property.GetValue(this.DataEntity)));
+                    return ((HookLog.BILLTYPE)(DynamicObject)(BILLTYPEID0Property.GetValue(this.DataEntity)));
                 }
             }
             
@@ -805,7 +805,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.BD_CURRENCY CurrencyID {
                 get {
-                    return ((HookLog.BD_CURRENCY)(CurrencyIDProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.BD_CURRENCY)(DynamicObject)(CurrencyIDProperty.GetValue(this.DataEntity)));
                 }
             }
             
@@ -934,7 +934,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.BD_CURRENCY FMAINCURRENCYID {
                 get {
-                    return ((HookLog.BD_CURRENCY)(FMAINCURRENCYIDProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.BD_CURRENCY)(DynamicObject)(FMAINCURRENCYIDProperty.GetValue(this.DataEntity)));
                 }
             }
             
@@ -1036,7 +1036,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.MATERIAL Material {
                 get {
-                    return ((HookLog.MATERIAL)(MaterialProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.MATERIAL)(DynamicObject)(MaterialProperty.GetValue(this.DataEntity)));
                 }
             }
             
@@ -1067,7 +1067,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.Supplier Supplier {
                 get {
-                    return ((HookLog.Supplier)(SupplierProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.Supplier)(DynamicObject)(SupplierProperty.GetValue(this.DataEntity)));
                 }
             }
             
@@ -1160,7 +1160,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.ORG_Organizations UseOrgId {
                 get {
-                    return ((HookLog.ORG_Organizations)(UseOrgIdProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.ORG_Organizations)(DynamicObject)(UseOrgIdProperty.GetValue(this.DataEntity)));
                 }
             }
             
@@ -1227,7 +1227,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.BD_UNIT StoreUnitID {
                 get {
-                    return ((HookLog.BD_UNIT)(StoreUnitIDProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.BD_UNIT)(DynamicObject)(StoreUnitIDProperty.GetValue(this.DataEntity)));
                 }
             }
             
@@ -1371,7 +1371,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
             /// </summary>
             public HookLog.Expense FEXPENSEID {
                 get {
-                    return ((HookLog.Expense)(FEXPENSEIDProperty.GetValue(this.DataEntity)));
+                    return ((HookLog.Expense)(DynamicObject)(FEXPENSEIDProperty.GetValue(this.DataEntity)));
                 }
             }
             

@@ -71,7 +71,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
                 InvoiceBillTypeId_IdProperty = HS_AdjustmentBillEntryType.RegisterSimpleProperty("InvoiceBillTypeId_Id", typeof(string), null, false, new MetadataAttributeBase[] { new SimplePropertyAttribute { Alias = "FInvoiceBillTypeId" } });
                 InvoiceBillNoProperty = HS_AdjustmentBillEntryType.RegisterSimpleProperty("InvoiceBillNo", typeof(string), null, false, new MetadataAttributeBase[] { new SimplePropertyAttribute { Alias = "FInvoiceBillNo" } });
                 InvoiceSeqProperty = HS_AdjustmentBillEntryType.RegisterSimpleProperty("InvoiceSeq", typeof(long), null, false, new MetadataAttributeBase[] { new SimplePropertyAttribute { Alias = "FInvoiceSeq" } });
-                DepartmentId_IdProperty = HS_AdjustmentBillType.RegisterSimpleProperty("DepartmentId_Id", typeof(long), null, false, new MetadataAttributeBase[] { new SimplePropertyAttribute { Alias = "FDEPARTMENTID" } });
+                DepartmentId_IdProperty = HS_AdjustmentBillEntryType.RegisterSimpleProperty("DepartmentId_Id", typeof(long), null, false, new MetadataAttributeBase[] { new SimplePropertyAttribute { Alias = "FDEPARTMENTID" } });
             }
         }
     }

@@ -12,10 +12,6 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
         public partial class ENG_BOM : NameNumberMasterIdView
         {
             // Methods
-            static ENG_BOM()
-            {
-                IdProperty = HS_AdjustmentBill.ENG_BOMType.RegisterSimpleProperty("Id", typeof(long), null, false, new object[] { new SimplePropertyAttribute(true) { Alias = "FID" } });
-            }
 
 
             public static implicit operator ENG_BOM(DynamicObject obj)
