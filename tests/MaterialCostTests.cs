@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Kingdee.K3.FIN.HS.Common.BusinessEntity;
 using Kingdee.K3.FIN.HS.Common.Core;
 using Xunit;
 
@@ -54,6 +53,19 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity.Tests
 
             Assert.Equal(new Dictionary<long, decimal> { { 9, 95m } }, fee.MaterialAmountList);
             Assert.Equal(95m, fee.MaterialCost);
+        }
+
+        [Fact]
+        public void WithoutExpenseAmountsAnEarlierListIsClearedAndMaterialCostFallsBack()
+        {
+            var fee = NewFee();
+            fee.ProcessAmountList = new Dictionary<long, decimal> { { 1, 15m } };
+            fee.MaterialAmountList = new Dictionary<long, decimal> { { 9, 5m } };
+
+            HSCommonFunction.GetMaterialCostListFromExpenseData(fee, true, 9, true);
+
+            Assert.Empty(fee.MaterialAmountList);
+            Assert.Equal(-15m, fee.MaterialCost);
         }
     }
 }
