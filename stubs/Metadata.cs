@@ -24,9 +24,9 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
             this.IsCollection = isCollection;
         }
 
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
 
-        public Type PropertyType { get; private set; }
+        internal Type PropertyType { get; private set; }
 
         internal object DefaultValue { get; private set; }
 
@@ -112,9 +112,9 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
             this.Properties = new DynamicPropertyCollection(this);
         }
 
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
 
-        public DynamicObjectType BaseType { get; private set; }
+        internal DynamicObjectType BaseType { get; private set; }
 
         public DynamicPropertyCollection Properties { get; private set; }
 
@@ -141,11 +141,6 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
             }
             this.OwnProperties.Add(property.Name, property);
             return property;
-        }
-
-        public override string ToString()
-        {
-            return this.Name;
         }
     }
 }
