@@ -22,20 +22,7 @@ namespace Kingdee.BOS.Orm.DataEntity
 
         public object this[string name]
         {
-            get
-            {
-                DynamicProperty property = this.GetProperty(name);
-                object value;
-                if (!this._values.TryGetValue(name, out value))
-                {
-                    value = property.CreateDefault();
-                    if (property.IsCollection)
-                    {
-                        this._values[name] = value;
-                    }
-                }
-                return value;
-            }
+            get { return this.Read(this.GetProperty(name)); }
             set
             {
                 this.GetProperty(name);
@@ -51,13 +38,23 @@ namespace Kingdee.BOS.Orm.DataEntity
 
         public bool TryGetValue(string name, out object value)
         {
-            if (!this.DynamicObjectType.Properties.ContainsKey(name))
+            DynamicProperty property = this.DynamicObjectType.Properties.Find(name);
+            value = property == null ? null : this.Read(property);
+            return property != null;
+        }
+
+        private object Read(DynamicProperty property)
+        {
+            object value;
+            if (!this._values.TryGetValue(property.Name, out value))
             {
-                value = null;
-                return false;
+                value = property.CreateDefault();
+                if (property.IsCollection)
+                {
+                    this._values[property.Name] = value;
+                }
             }
-            value = this[name];
-            return true;
+            return value;
         }
 
         private DynamicProperty GetProperty(string name)

@@ -15,13 +15,11 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
     /// <summary>A property of a dynamic type; reads and writes the value of a data object by its name.</summary>
     public class DynamicProperty
     {
-        internal DynamicProperty(string name, Type propertyType, object defaultValue, DynamicObjectType itemType, bool isCollection)
+        internal DynamicProperty(string name, Type propertyType, object defaultValue)
         {
             this.Name = name;
             this.PropertyType = propertyType;
             this.DefaultValue = defaultValue;
-            this.ItemType = itemType;
-            this.IsCollection = isCollection;
         }
 
         internal string Name { get; private set; }
@@ -30,9 +28,10 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
 
         internal object DefaultValue { get; private set; }
 
-        internal DynamicObjectType ItemType { get; private set; }
-
-        internal bool IsCollection { get; private set; }
+        internal bool IsCollection
+        {
+            get { return this.PropertyType == typeof(DynamicObjectCollection); }
+        }
 
         public object GetValue(object dataEntity)
         {
@@ -55,19 +54,16 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
             {
                 return this.DefaultValue;
             }
-            if (this.PropertyType != null && this.PropertyType.IsValueType && Nullable.GetUnderlyingType(this.PropertyType) == null)
-            {
-                return Activator.CreateInstance(this.PropertyType);
-            }
-            return null;
+            // A value type's CLR default: 0, false, or null for a Nullable.
+            return this.PropertyType.IsValueType ? Activator.CreateInstance(this.PropertyType) : null;
         }
     }
 
     /// <summary>What the Register methods of a DynamicObjectType return.</summary>
     public class DynamicObjectProperty : DynamicProperty
     {
-        internal DynamicObjectProperty(string name, Type propertyType, object defaultValue, DynamicObjectType itemType, bool isCollection)
-            : base(name, propertyType, defaultValue, itemType, isCollection)
+        internal DynamicObjectProperty(string name, Type propertyType, object defaultValue)
+            : base(name, propertyType, defaultValue)
         {
         }
     }
@@ -120,17 +116,17 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
 
         public DynamicObjectProperty RegisterSimpleProperty(string name, Type propertyType, object defaultValue, bool isReadonly, params object[] attributes)
         {
-            return this.Register(new DynamicObjectProperty(name, propertyType, defaultValue, null, false));
+            return this.Register(new DynamicObjectProperty(name, propertyType, defaultValue));
         }
 
         public DynamicObjectProperty RegisterComplexProperty(string name, DynamicObjectType complexType, bool isReadonly, params object[] attributes)
         {
-            return this.Register(new DynamicObjectProperty(name, typeof(DynamicObject), null, complexType, false));
+            return this.Register(new DynamicObjectProperty(name, typeof(DynamicObject), null));
         }
 
         public DynamicObjectProperty RegisterCollectionProperty(string name, DynamicObjectType itemType, Type collectionType = null, params object[] attributes)
         {
-            return this.Register(new DynamicObjectProperty(name, typeof(DynamicObjectCollection), null, itemType, true));
+            return this.Register(new DynamicObjectProperty(name, typeof(DynamicObjectCollection), null));
         }
 
         private DynamicObjectProperty Register(DynamicObjectProperty property)

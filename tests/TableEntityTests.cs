@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.K3.FIN.HS.Common.BusinessEntity.Acctg;
 using Xunit;
@@ -28,7 +27,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity.Tests
         private static List<string> Watch(ClrDataEntity table)
         {
             var changed = new List<string>();
-            ((INotifyPropertyChanged)table).PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+            table.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
             return changed;
         }
 
