@@ -433,11 +433,11 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
         public class PolicyRefEntity : DynamicObjectView4Model
         {
-            public Organization FACCTPOLICYID
+            public FA_ACCTPOLICY FACCTPOLICYID
             {
                 get
                 {
-                    return (Organization)(DynamicObject)FACCTPOLICYIDProperty.GetValue(this.DataEntity);
+                    return (FA_ACCTPOLICY)(DynamicObject)FACCTPOLICYIDProperty.GetValue(this.DataEntity);
                 }
                 set
                 {

@@ -39,6 +39,9 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity.Tests
             storage.DataEntity[StorageAccountObject.FAcctgSysIdProperty] = system;
             storage.FAcctgSysId_Id = 3;
             var policy = new StorageAccountObject.PolicyRefEntity(ViewTypes.New<StorageAccountObject>("PolicyRefEntityType"));
+            var acctPolicy = ViewTypes.New<StorageAccountObject>("FA_ACCTPOLICYType");
+            StorageAccountObject.FA_ACCTPOLICY.IdProperty.SetValue(acctPolicy, 11L);
+            policy.FACCTPOLICYID = acctPolicy;
             policy.FACCTPOLICYID_Id = 11;
             storage.FACCTPOLICYIDList.Add(policy);
             var org = ViewTypes.New<StorageAccountObject>("OrganizationType");
@@ -52,6 +55,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity.Tests
             Assert.Equal(3L, read.FAcctgSysId.Id);
             Assert.Equal(3L, read.FAcctgSysId_Id);
             Assert.Equal(11L, Assert.Single(read.FACCTPOLICYIDList).FACCTPOLICYID_Id);
+            Assert.Equal(11L, Assert.IsType<StorageAccountObject.FA_ACCTPOLICY>(read.FACCTPOLICYIDList[0].FACCTPOLICYID).Id);
             Assert.Equal(1L, Assert.Single(read.FFinOrgIDList).FFinOrgID.Id);
             Assert.Equal(1L, read.FFinOrgIDList[0].FFinOrgID_Id);
         }

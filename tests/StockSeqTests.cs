@@ -42,6 +42,16 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity.Tests
         }
 
         [Fact]
+        public void AnEmptyBillDateReadsAsNull()
+        {
+            var data = NewStockSeqRow();
+            var row = new StockSeqEntityView(data);
+            Assert.Null(row.FBILLDATE);
+            data["FBillDateField"] = DBNull.Value;
+            Assert.Null(row.FBILLDATE);
+        }
+
+        [Fact]
         public void ACustomFieldTheRowDoesNotHaveIsIgnoredAndReadsAsNull()
         {
             var data = NewStockSeqRow();

@@ -308,7 +308,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
         
         public string BusinessType {
             get {
-                return BusinessTypeProperty.GetValue(this.DataEntity).ToString();
+                return BusinessTypeProperty.GetValue(this.DataEntity)?.ToString();
             }
             set {
                 this.SetValue(BusinessTypeProperty, "FBusinessType", this.DataEntity, value);
@@ -317,7 +317,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
         
         public string AllocationCriterion {
             get {
-                return AllocationCriterionProperty.GetValue(this.DataEntity).ToString();
+                return AllocationCriterionProperty.GetValue(this.DataEntity)?.ToString();
             }
             set {
                 this.SetValue(AllocationCriterionProperty, "FAllocationCriterion", this.DataEntity, value);
@@ -326,7 +326,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity {
         
         public string AllocationSource {
             get {
-                return AllocationSourceProperty.GetValue(this.DataEntity).ToString();
+                return AllocationSourceProperty.GetValue(this.DataEntity)?.ToString();
             }
             set {
                 this.SetValue(AllocationSourceProperty, "FALLOCATIONSOURCE", this.DataEntity, value);

@@ -86,7 +86,8 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
         {
             get
             {
-                return Convert.ToDateTime(_dynamicObject["FBillDateField"]);
+                object value = _dynamicObject["FBillDateField"];
+                return (value == null || value is DBNull) ? (DateTime?)null : Convert.ToDateTime(value);
             }
             set
             {
@@ -198,7 +199,8 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
         {
             get
             {
-                return Convert.ToDateTime(_dynamicObject["FCreateDateField"]);
+                object value = _dynamicObject["FCreateDateField"];
+                return (value == null || value is DBNull) ? (DateTime?)null : Convert.ToDateTime(value);
             }
             set
             {
@@ -602,7 +604,8 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
         {
             get
             {
-                return Convert.ToDateTime(_dynamicObject["FAPPROVEDATEFIELD"]);
+                object value = _dynamicObject["FAPPROVEDATEFIELD"];
+                return (value == null || value is DBNull) ? (DateTime?)null : Convert.ToDateTime(value);
             }
             set
             {
