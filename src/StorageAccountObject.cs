@@ -146,27 +146,27 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
         static StorageAccountObject()
         {
-            StorageAccountObjectType = new DynamicObjectType("StorageAccountObject", IdView.IdViewType, (Type)null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
-            FA_ACCTPOLICYType = new DynamicObjectType("FA_ACCTPOLICY", NameNumberMasterIdView.NameNumberMasterIdViewType, (Type)null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute { Alias = "T_FA_ACCTPOLICY" } });
-            ORG_ACCOUNTSYSTEMType = new DynamicObjectType("ORG_ACCOUNTSYSTEM", NameNumberView.NameNumberViewType, (Type)null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute { Alias = "T_ORG_ACCOUNTSYSTEM" } });
-            OrganizationType = new DynamicObjectType("Organization", NameNumberView.NameNumberViewType, (Type)null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute { Alias = "T_ORG_Organizations" } });
-            RefEntityType = new DynamicObjectType("RefEntity", (DynamicObjectType)null, (Type)null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
-            PolicyRefEntityType = new DynamicObjectType("PolicyRefEntity", (DynamicObjectType)null, (Type)null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
-            ScheduleInfoType = new DynamicObjectType("ScheduleInfo", (DynamicObjectType)null, (Type)null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
+            StorageAccountObjectType = new DynamicObjectType("StorageAccountObject", IdView.IdViewType, null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
+            FA_ACCTPOLICYType = new DynamicObjectType("FA_ACCTPOLICY", NameNumberMasterIdView.NameNumberMasterIdViewType, null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute { Alias = "T_FA_ACCTPOLICY" } });
+            ORG_ACCOUNTSYSTEMType = new DynamicObjectType("ORG_ACCOUNTSYSTEM", NameNumberView.NameNumberViewType, null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute { Alias = "T_ORG_ACCOUNTSYSTEM" } });
+            OrganizationType = new DynamicObjectType("Organization", NameNumberView.NameNumberViewType, null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute { Alias = "T_ORG_Organizations" } });
+            RefEntityType = new DynamicObjectType("RefEntity", null, null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
+            PolicyRefEntityType = new DynamicObjectType("PolicyRefEntity", null, null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
+            ScheduleInfoType = new DynamicObjectType("ScheduleInfo", null, null, DataEntityTypeFlag.Class, new object[] { new DataEntityTypeAttribute() });
 
             FAcctgSysIdProperty = StorageAccountObjectType.RegisterComplexProperty("FAcctgSysId", ORG_ACCOUNTSYSTEMType, false, new object[] { new DbIgnoreAttribute() });
             FAcctgSysId_IdProperty = StorageAccountObjectType.RegisterSimpleProperty("FAcctgSysId_Id", typeof(long), null, false, new object[] { new SimplePropertyAttribute { Alias = "FBASE" } });
-            FACCTPOLICYIDListProperty = StorageAccountObjectType.RegisterCollectionProperty("FACCTPOLICYID", PolicyRefEntityType, (Type)null, new object[0]);
+            FACCTPOLICYIDListProperty = StorageAccountObjectType.RegisterCollectionProperty("FACCTPOLICYID", PolicyRefEntityType, null, new object[0]);
             FACCTPOLICYNAMEProperty = StorageAccountObjectType.RegisterSimpleProperty("FACCTPOLICYNAME", typeof(string), null, false, new object[] { new SimplePropertyAttribute { Alias = "FTEXT" } });
             FCHKSCHEDULEProperty = StorageAccountObjectType.RegisterSimpleProperty("FCHKSCHEDULE", typeof(bool), null, false, new object[] { new SimplePropertyAttribute { Alias = "FCHECKBOX", DbType = DbType.StringFixedLength } });
-            FFinOrgIDListProperty = StorageAccountObjectType.RegisterCollectionProperty("FFinOrgID", RefEntityType, (Type)null, new object[0]);
+            FFinOrgIDListProperty = StorageAccountObjectType.RegisterCollectionProperty("FFinOrgID", RefEntityType, null, new object[0]);
             FFinOrgNameProperty = StorageAccountObjectType.RegisterSimpleProperty("FFinOrgName", typeof(string), null, false, new object[] { new SimplePropertyAttribute { Alias = "FTEXT" } });
             FPlanTimeProperty = StorageAccountObjectType.RegisterSimpleProperty("FPlanTime", typeof(DateTime?), null, false, new object[] { new SimplePropertyAttribute { Alias = "FDATETIME" } });
             FSingleAcctPolicyIdProperty = StorageAccountObjectType.RegisterComplexProperty("FSingleAcctPolicyId", FA_ACCTPOLICYType, false, new object[] { new DbIgnoreAttribute() });
             FSingleAcctPolicyId_IdProperty = StorageAccountObjectType.RegisterSimpleProperty("FSingleAcctPolicyId_Id", typeof(long), null, false, new object[] { new SimplePropertyAttribute { Alias = "FBASE1" } });
             FSingleFinOrgIdProperty = StorageAccountObjectType.RegisterComplexProperty("FSingleFinOrgId", OrganizationType, false, new object[] { new DbIgnoreAttribute() });
             FSingleFinOrgId_IdProperty = StorageAccountObjectType.RegisterSimpleProperty("FSingleFinOrgId_Id", typeof(long), null, false, new object[] { new SimplePropertyAttribute { Alias = "FBASE" } });
-            ScheduleInfoListProperty = StorageAccountObjectType.RegisterCollectionProperty("ScheduleInfo", ScheduleInfoType, (Type)null, new object[0]);
+            ScheduleInfoListProperty = StorageAccountObjectType.RegisterCollectionProperty("ScheduleInfo", ScheduleInfoType, null, new object[0]);
         }
 
         public StorageAccountObject(DynamicObject obj)
@@ -181,17 +181,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
         public static implicit operator StorageAccountObject(DynamicObject obj)
         {
-            bool flag = obj != null;
-            StorageAccountObject result;
-            if (flag)
-            {
-                result = new StorageAccountObject(obj);
-            }
-            else
-            {
-                result = null;
-            }
-            return result;
+            return (obj == null) ? null : new StorageAccountObject(obj);
         }
 
         protected static readonly DynamicObjectType StorageAccountObjectType;
@@ -262,17 +252,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
             public static implicit operator FA_ACCTPOLICY(DynamicObject obj)
             {
-                bool flag = obj != null;
-                FA_ACCTPOLICY result;
-                if (flag)
-                {
-                    result = new FA_ACCTPOLICY(obj);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return (obj == null) ? null : new FA_ACCTPOLICY(obj);
             }
 
             public static readonly DynamicProperty IdProperty;
@@ -300,17 +280,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
             public static implicit operator ORG_ACCOUNTSYSTEM(DynamicObject obj)
             {
-                bool flag = obj != null;
-                ORG_ACCOUNTSYSTEM result;
-                if (flag)
-                {
-                    result = new ORG_ACCOUNTSYSTEM(obj);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return (obj == null) ? null : new ORG_ACCOUNTSYSTEM(obj);
             }
 
             public static readonly DynamicProperty IdProperty;
@@ -338,17 +308,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
             public static implicit operator Organization(DynamicObject obj)
             {
-                bool flag = obj != null;
-                Organization result;
-                if (flag)
-                {
-                    result = new Organization(obj);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return (obj == null) ? null : new Organization(obj);
             }
 
             public static readonly DynamicProperty IdProperty;
@@ -411,17 +371,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
             public static implicit operator RefEntity(DynamicObject obj)
             {
-                bool flag = obj != null;
-                RefEntity result;
-                if (flag)
-                {
-                    result = new RefEntity(obj);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return (obj == null) ? null : new RefEntity(obj);
             }
 
             public static readonly DynamicProperty FFinOrgIDProperty;
@@ -488,17 +438,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
             public static implicit operator PolicyRefEntity(DynamicObject obj)
             {
-                bool flag = obj != null;
-                PolicyRefEntity result;
-                if (flag)
-                {
-                    result = new PolicyRefEntity(obj);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return (obj == null) ? null : new PolicyRefEntity(obj);
             }
 
             public static readonly DynamicProperty FACCTPOLICYIDProperty;
@@ -617,17 +557,7 @@ namespace Kingdee.K3.FIN.HS.Common.BusinessEntity
 
             public static implicit operator ScheduleInfo(DynamicObject obj)
             {
-                bool flag = obj != null;
-                ScheduleInfo result;
-                if (flag)
-                {
-                    result = new ScheduleInfo(obj);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return (obj == null) ? null : new ScheduleInfo(obj);
             }
 
             public static readonly DynamicProperty FBEGINTIMEProperty;

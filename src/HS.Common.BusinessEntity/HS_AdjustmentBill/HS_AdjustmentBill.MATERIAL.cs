@@ -138,22 +138,22 @@ public partial class HS_AdjustmentBill : IdView
         static MATERIAL()
         {
             SimplePropertyAttribute idAttribute = new SimplePropertyAttribute(true);
-            ((MetadataAttributeBase)idAttribute).Alias = "FMATERIALID";
+            idAttribute.Alias = "FMATERIALID";
             IdProperty = HS_AdjustmentBill.MATERIALType.RegisterSimpleProperty("Id", typeof(long), null, false, new object[] { idAttribute });
 
-            MaterialAuxPtyListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialAuxPty", HS_AdjustmentBill.MaterialAuxPtyType, (Type)null, new object[0]);
-            MaterialBaseListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialBase", HS_AdjustmentBill.MaterialBaseType, (Type)null, new object[0]);
-            MaterialInvPtyListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialInvPty", HS_AdjustmentBill.MaterialInvPtyType, (Type)null, new object[0]);
-            MaterialStockListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialStock", HS_AdjustmentBill.MaterialStockType, (Type)null, new object[0]);
+            MaterialAuxPtyListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialAuxPty", HS_AdjustmentBill.MaterialAuxPtyType, null, new object[0]);
+            MaterialBaseListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialBase", HS_AdjustmentBill.MaterialBaseType, null, new object[0]);
+            MaterialInvPtyListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialInvPty", HS_AdjustmentBill.MaterialInvPtyType, null, new object[0]);
+            MaterialStockListProperty = HS_AdjustmentBill.MATERIALType.RegisterCollectionProperty("MaterialStock", HS_AdjustmentBill.MaterialStockType, null, new object[0]);
 
             SimplePropertyAttribute specificationAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)specificationAttribute).Alias = "FSPECIFICATION";
+            specificationAttribute.Alias = "FSPECIFICATION";
             SpecificationProperty = HS_AdjustmentBill.MATERIALType.RegisterSimpleProperty("Specification", typeof(LocaleValue), null, false, new object[] { specificationAttribute, new DbIgnoreAttribute() });
 
             UseOrgIdProperty = HS_AdjustmentBill.MATERIALType.RegisterComplexProperty("UseOrgId", HS_AdjustmentBill.ORG_OrganizationsType, false, new object[] { new DbIgnoreAttribute() });
 
             SimplePropertyAttribute useOrgIdAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)useOrgIdAttribute).Alias = "FUSEORGID";
+            useOrgIdAttribute.Alias = "FUSEORGID";
             UseOrgId_IdProperty = HS_AdjustmentBill.MATERIALType.RegisterSimpleProperty("UseOrgId_Id", typeof(long), null, false, new object[] { useOrgIdAttribute });
         }
     }

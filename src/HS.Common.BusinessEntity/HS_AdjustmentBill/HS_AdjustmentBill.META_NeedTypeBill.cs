@@ -50,7 +50,7 @@ public partial class HS_AdjustmentBill : IdView
         static META_NeedTypeBill()
         {
             SimplePropertyAttribute idAttribute = new SimplePropertyAttribute(true);
-            ((MetadataAttributeBase)idAttribute).Alias = "FBILLFORMID";
+            idAttribute.Alias = "FBILLFORMID";
             IdProperty = HS_AdjustmentBill.META_NeedTypeBillType.RegisterSimpleProperty("Id", typeof(string), null, false, new object[] { idAttribute });
         }
     }

@@ -79,11 +79,11 @@ public partial class HS_AdjustmentBill : IdView
             AuxPropertyIdProperty = HS_AdjustmentBill.MaterialAuxPtyType.RegisterComplexProperty("AuxPropertyId", HS_AdjustmentBill.BD_AuxPty_SelectType, false, new object[] { new DbIgnoreAttribute() });
 
             SimplePropertyAttribute auxPropertyIdAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)auxPropertyIdAttribute).Alias = "FAUXPROPERTYID";
+            auxPropertyIdAttribute.Alias = "FAUXPROPERTYID";
             AuxPropertyId_IdProperty = HS_AdjustmentBill.MaterialAuxPtyType.RegisterSimpleProperty("AuxPropertyId_Id", typeof(long), null, false, new object[] { auxPropertyIdAttribute });
 
             SimplePropertyAttribute isEnableAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)isEnableAttribute).Alias = "FISENABLE";
+            isEnableAttribute.Alias = "FISENABLE";
             isEnableAttribute.DbType = System.Data.DbType.StringFixedLength;
             IsEnable1Property = HS_AdjustmentBill.MaterialAuxPtyType.RegisterSimpleProperty("IsEnable1", typeof(bool), null, false, new object[] { isEnableAttribute });
         }

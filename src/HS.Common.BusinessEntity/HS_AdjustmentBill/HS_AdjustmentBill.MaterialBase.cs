@@ -91,13 +91,13 @@ public partial class HS_AdjustmentBill : IdView
             BaseUnitIdProperty = HS_AdjustmentBill.MaterialBaseType.RegisterComplexProperty("BaseUnitId", HS_AdjustmentBill.BD_UNITType, false, new object[] { new DbIgnoreAttribute() });
 
             SimplePropertyAttribute baseUnitIdAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)baseUnitIdAttribute).Alias = "FBASEUNITID";
+            baseUnitIdAttribute.Alias = "FBASEUNITID";
             BaseUnitId_IdProperty = HS_AdjustmentBill.MaterialBaseType.RegisterSimpleProperty("BaseUnitId_Id", typeof(long), null, false, new object[] { baseUnitIdAttribute });
 
             CategoryIDProperty = HS_AdjustmentBill.MaterialBaseType.RegisterComplexProperty("CategoryID", HS_AdjustmentBill.BD_MATERIALCATEGORYType, false, new object[] { new DbIgnoreAttribute() });
 
             SimplePropertyAttribute categoryIdAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)categoryIdAttribute).Alias = "FCATEGORYID";
+            categoryIdAttribute.Alias = "FCATEGORYID";
             CategoryID_IdProperty = HS_AdjustmentBill.MaterialBaseType.RegisterSimpleProperty("CategoryID_Id", typeof(long), null, false, new object[] { categoryIdAttribute });
         }
     }

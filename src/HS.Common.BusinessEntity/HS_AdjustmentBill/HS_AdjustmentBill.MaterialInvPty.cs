@@ -79,11 +79,11 @@ public partial class HS_AdjustmentBill : IdView
             InvPtyIdProperty = HS_AdjustmentBill.MaterialInvPtyType.RegisterComplexProperty("InvPtyId", HS_AdjustmentBill.BD_InvPtyType, false, new object[] { new DbIgnoreAttribute() });
 
             SimplePropertyAttribute invPtyIdAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)invPtyIdAttribute).Alias = "FINVPTYID";
+            invPtyIdAttribute.Alias = "FINVPTYID";
             InvPtyId_IdProperty = HS_AdjustmentBill.MaterialInvPtyType.RegisterSimpleProperty("InvPtyId_Id", typeof(long), null, false, new object[] { invPtyIdAttribute });
 
             SimplePropertyAttribute isEnableAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)isEnableAttribute).Alias = "FISENABLE";
+            isEnableAttribute.Alias = "FISENABLE";
             isEnableAttribute.DbType = System.Data.DbType.StringFixedLength;
             IsEnableProperty = HS_AdjustmentBill.MaterialInvPtyType.RegisterSimpleProperty("IsEnable", typeof(bool), null, false, new object[] { isEnableAttribute });
         }

@@ -89,19 +89,19 @@ public partial class HS_AdjustmentBill : IdView
         static MaterialStock()
         {
             SimplePropertyAttribute isBatchManageAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)isBatchManageAttribute).Alias = "FISBATCHMANAGE";
+            isBatchManageAttribute.Alias = "FISBATCHMANAGE";
             isBatchManageAttribute.DbType = System.Data.DbType.StringFixedLength;
             IsBatchManageProperty = HS_AdjustmentBill.MaterialStockType.RegisterSimpleProperty("IsBatchManage", typeof(bool), null, false, new object[] { isBatchManageAttribute });
 
             SimplePropertyAttribute isExpParToFlotAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)isExpParToFlotAttribute).Alias = "FISEXPPARTOFLOT";
+            isExpParToFlotAttribute.Alias = "FISEXPPARTOFLOT";
             isExpParToFlotAttribute.DbType = System.Data.DbType.StringFixedLength;
             IsExpParToFlotProperty = HS_AdjustmentBill.MaterialStockType.RegisterSimpleProperty("IsExpParToFlot", typeof(bool), null, false, new object[] { isExpParToFlotAttribute });
 
             StoreUnitIDProperty = HS_AdjustmentBill.MaterialStockType.RegisterComplexProperty("StoreUnitID", HS_AdjustmentBill.BD_UNITType, false, new object[] { new DbIgnoreAttribute() });
 
             SimplePropertyAttribute storeUnitIdAttribute = new SimplePropertyAttribute();
-            ((MetadataAttributeBase)storeUnitIdAttribute).Alias = "FSTOREUNITID";
+            storeUnitIdAttribute.Alias = "FSTOREUNITID";
             StoreUnitID_IdProperty = HS_AdjustmentBill.MaterialStockType.RegisterSimpleProperty("StoreUnitID_Id", typeof(long), null, false, new object[] { storeUnitIdAttribute });
         }
     }

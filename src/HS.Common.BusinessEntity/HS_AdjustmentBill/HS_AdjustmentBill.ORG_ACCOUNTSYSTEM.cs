@@ -50,7 +50,7 @@ public partial class HS_AdjustmentBill : IdView
         static ORG_ACCOUNTSYSTEM()
         {
             SimplePropertyAttribute idAttribute = new SimplePropertyAttribute(true);
-            ((MetadataAttributeBase)idAttribute).Alias = "FACCTSYSTEMID";
+            idAttribute.Alias = "FACCTSYSTEMID";
             IdProperty = HS_AdjustmentBill.ORG_ACCOUNTSYSTEMType.RegisterSimpleProperty("Id", typeof(long), null, false, new object[] { idAttribute });
         }
     }

@@ -50,7 +50,7 @@ public partial class HS_AdjustmentBill : IdView
         static Organization()
         {
             SimplePropertyAttribute idAttribute = new SimplePropertyAttribute(true);
-            ((MetadataAttributeBase)idAttribute).Alias = "FOrgID";
+            idAttribute.Alias = "FOrgID";
             IdProperty = HS_AdjustmentBill.OrganizationType.RegisterSimpleProperty("Id", typeof(long), null, false, new object[] { idAttribute });
         }
     }

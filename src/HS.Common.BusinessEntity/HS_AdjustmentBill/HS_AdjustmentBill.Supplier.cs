@@ -50,7 +50,7 @@ public partial class HS_AdjustmentBill : IdView
         static Supplier()
         {
             SimplePropertyAttribute idAttribute = new SimplePropertyAttribute(true);
-            ((MetadataAttributeBase)idAttribute).Alias = "FSupplierId";
+            idAttribute.Alias = "FSupplierId";
             IdProperty = HS_AdjustmentBill.SupplierType.RegisterSimpleProperty("Id", typeof(long), null, false, new object[] { idAttribute });
         }
     }
